@@ -1,0 +1,11 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class button : MonoBehaviour
+{
+    public void begin()
+    {
+        SceneManager.LoadScene("game");
+    }
+
+}
