@@ -1,0 +1,13 @@
+// Stands in for Unity's UnityEngine.SceneManagement.
+namespace UnityEngine.SceneManagement;
+
+public static class SceneManager
+{
+    public static void LoadScene(string sceneName)
+    {
+        GameObject.scene.Clear();
+        Program.Build(sceneName);
+        foreach (var o in GameObject.scene)
+            o.SendMessage("Start");
+    }
+}

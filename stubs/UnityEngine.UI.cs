@@ -1,0 +1,7 @@
+// Stands in for Unity's UnityEngine.UI.
+namespace UnityEngine.UI;
+
+public class Text
+{
+    public string text;
+}
