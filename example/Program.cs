@@ -1,4 +1,4 @@
-// Does Unity's part: builds the scene, runs a frame a line typed, prints it.
+// Does Unity's part: builds the scene and runs a frame a line.
 using System;
 using UnityEngine;
 
@@ -14,13 +14,13 @@ public static class Program
             Step(line);
     }
 
-    public static void Build(string sceneName)
+    public static void Build()
     {
         logic = new GameObject { tag = "logic" }.AddComponent(new logicScript { text = new() { text = "0" }, gameOverScreen = new() { activeSelf = false } });
         bird = new GameObject().AddComponent(new cytevan { power = 4, body = new() });
         var pipe = new GameObject { components = { new PipeMover(), new PipeMiddle { speed = 0 } } };
         GameObject.scene.Remove(pipe);
-        new GameObject { transform = { position = new Vector3(10, 0, 0) } }.AddComponent(new spawn { blueprint = pipe });
+        new GameObject { transform = { position = new(10, 0, 0) } }.AddComponent(new spawn { blueprint = pipe });
     }
 
     public static void Step(string line)

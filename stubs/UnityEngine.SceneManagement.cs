@@ -6,7 +6,7 @@ public static class SceneManager
     public static void LoadScene(string sceneName)
     {
         GameObject.scene.Clear();
-        Program.Build(sceneName);
+        Program.Build();
         foreach (var o in GameObject.scene)
             o.SendMessage("Start");
     }

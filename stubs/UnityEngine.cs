@@ -1,4 +1,4 @@
-// Stands in for Unity's UnityEngine: only what src/ and the host call.
+// Stands in for Unity's UnityEngine.
 using System.Collections.Generic;
 using static System.Reflection.BindingFlags;
 

@@ -1,5 +1,5 @@
-// MSTest tests of the game's jobs, played through Program's Main.
 using Microsoft.VisualStudio.TestTools.UnitTesting;
+using UnityEngine;
 
 [TestClass]
 public class GameTests
@@ -15,7 +15,7 @@ public class GameTests
     {
         Play("begin");
         Program.bird.power = power;
-        UnityEngine.GameObject.scene[^1].GetComponent<spawn>().offset = 0;
+        GameObject.scene[^1].GetComponent<spawn>().offset = 0;
         return Play(new string('s', 45).Replace("s", "space\n"));
     }
 
@@ -29,9 +29,13 @@ public class GameTests
     }
 
     [TestMethod]
-    public void PipesScoreWhenPassedAndEndTheGameWhenHit()
+    public void PipesAndTriggersScoreAndEndTheGame()
     {
         Assert.AreEqual("1", Pass(0.98f).text.text);
         Assert.IsTrue(Pass(1.5f).isGameOver);
+        var o = new GameObject { tag = "game_over" };
+        o.AddComponent(new score { gameLogic = Play("begin") });
+        o.SendMessage("OnTriggerEnter2D", o.AddComponent<Collider2D>());
+        Assert.AreEqual(0, Program.logic.score);
     }
 }

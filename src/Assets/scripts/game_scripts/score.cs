@@ -20,7 +20,8 @@ public class score : MonoBehaviour
         {
             gameLogic.gameOver();
         }
-        gameLogic.addScore();
+        if (!gameLogic.isGameOver)
+            gameLogic.addScore();
 
           
     }
