@@ -1,4 +1,4 @@
-// Does Unity's part: builds the scene and runs a frame a line.
+// Does Unity's part.
 using System;
 using UnityEngine;
 

@@ -1,3 +1,4 @@
+// Tests the game's jobs.
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using UnityEngine;
 
