@@ -5,7 +5,7 @@ using UnityEngine;
 public static class Program
 {
     public static logicScript logic;
-    public static cytevan bird;
+    public static Bird bird;
 
     public static void Main()
     {
@@ -17,7 +17,7 @@ public static class Program
     public static void Build()
     {
         logic = new GameObject { tag = "logic" }.AddComponent(new logicScript { text = new() { text = "0" }, gameOverScreen = new() { activeSelf = false } });
-        bird = new GameObject().AddComponent(new cytevan { power = 4, body = new() });
+        bird = new GameObject().AddComponent(new Bird { power = 4, body = new() });
         var pipe = new GameObject { components = { new PipeMover(), new PipeMiddle { speed = 0 } } };
         GameObject.scene.Remove(pipe);
         new GameObject { transform = { position = new(10, 0, 0) } }.AddComponent(new spawn { blueprint = pipe });

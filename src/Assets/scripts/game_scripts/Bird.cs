@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.SceneManagement;
 
-public class cytevan : MonoBehaviour
+public class Bird : MonoBehaviour
 {
     public float power;
     public Rigidbody2D body;
